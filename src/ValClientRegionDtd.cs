@@ -3,7 +3,6 @@ using VELTATIA.TRS.Common.Region.Core.Base.Interface.Logic;
 using VELTATIA.TRS.Common.Region.Core.Base.Logic;
 using VELTATIA.TRS.Validation.Region.Japan.Base.Logic;
 using Unity;
-using Unity.Attributes;
 using Unity.Injection;
 using Unity.Resolution;
 

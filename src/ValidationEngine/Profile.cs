@@ -1,6 +1,5 @@
 using VELTATIA.TRS.Validation.Region.Japan.Base.Interface.Logic;
 using Unity;
-using Unity.Attributes;
 using Unity.Injection;
 using Unity.Resolution;
 using VELTATIA.TRS.Validation.Region.Japan.Base.Logic.ValidationEngine;
