@@ -14,7 +14,7 @@ namespace VELTATIA.TRS.Validation.Region.Japan.V1_0.Logic
         /// <summary>
         /// DTDスキーマバージョン
         /// </summary>
-        public const string RegionShemaDTDVersion = "1.0";
+        public const string RegionSchemaDTDVersion = "1.0";
 
         /// <summary>
         /// ガイダンス種類

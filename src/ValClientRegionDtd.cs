@@ -22,7 +22,7 @@ namespace VELTATIA.TRS.Validation.Region.Japan.V1_0.Logic
         /// </summary>
         public override string RegionDTDVersion => BaseRegionDtd.RegionDTDVersion;
 
-        public override string DTDSchemaVersion => BaseRegionDtd.RegionShemaDTDVersion;
+        public override string DTDSchemaVersion => BaseRegionDtd.RegionSchemaDTDVersion;
 
         public override int GuidanceNumber => BaseRegionDtd.GuidanceNumber;
 
